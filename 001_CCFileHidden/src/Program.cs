@@ -197,7 +197,7 @@ namespace CC_File_Hidden
                                         "Trial Started");
                                         NewNotification.Show();
 
-                                        Application.Run(new CC_File_Hidden.First_Time.FirstTime1());
+                                        Application.Run(new CC_File_Hidden.First_Time.SignIn());
                                     }
                                     else
                                     {

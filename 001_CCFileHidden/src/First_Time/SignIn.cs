@@ -220,7 +220,7 @@ namespace CC_File_Hidden.First_Time
         
         private void TermsAndConditionLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (File.Exists("License.txt")) { Process.Start(startinfo); }
+            if (System.IO.File.Exists("License.txt")) { Process.Start(startinfo); }
             else { MessageBox.Show("License.txt, license file has been missing from your computer. Please reinstall CALMENO File Hidden Professional 2016 to recover it.", "CALMENO File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Stop); }
         }
     }

@@ -57,26 +57,26 @@ namespace CC_File_Hidden.Software
             // reach the caller.
             try
             {
-                if (File.Exists(path))
+                if (System.IO.File.Exists(path))
                 {
                     // The hidden name is the current tick count followed by the counter, so ticks
                     // 5 and counter 3 give "53.setting".
                     long ticksResult = DateTime.Now.Ticks;
-                    if (File.Exists(HidingPath + ticksResult.ToString() + ".setting"))
+                    if (System.IO.File.Exists(HidingPath + ticksResult.ToString() + ".setting"))
                     {
-                        File.Copy(path, (HidingPath + ticksResult.ToString()) + "-1.setting");
+                        System.IO.File.Copy(path, (HidingPath + ticksResult.ToString()) + "-1.setting");
                         Linking.LinkFile(path, (HidingPath + ticksResult.ToString()) + "-1.setting");
                     }
                     else
                     {
-                        File.Copy(path, (HidingPath + ticksResult.ToString()) + counter.ToString() + ".setting");
+                        System.IO.File.Copy(path, (HidingPath + ticksResult.ToString()) + counter.ToString() + ".setting");
                         Linking.LinkFile(path, (HidingPath + ticksResult.ToString()) + counter.ToString() + ".setting");
                         // The counter only advances on this branch and starts again at 0 on each
                         // run.
                         counter++;
                     }
                     // The original is deleted only after the copy and link calls return.
-                    File.Delete(path);
+                    System.IO.File.Delete(path);
                     FileHidden = true;
                 }
                 else
@@ -104,7 +104,7 @@ namespace CC_File_Hidden.Software
             {
 
                 // Copy does not overwrite, so an existing RecoveryPath makes this return false.
-                File.Copy(hidingPath, RecoveryPath);
+                System.IO.File.Copy(hidingPath, RecoveryPath);
                 returnvalue = true;
             }
             catch (Exception)

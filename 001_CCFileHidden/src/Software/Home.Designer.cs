@@ -62,6 +62,7 @@ namespace CC_File_Hidden.Software
             this.mainMenu1 = new System.Windows.Forms.MainMenu(this.components);
             this.menuItem1 = new System.Windows.Forms.MenuItem();
             this.menuItem2 = new System.Windows.Forms.MenuItem();
+            this.menuItem44 = new System.Windows.Forms.MenuItem();
             this.menuItem3 = new System.Windows.Forms.MenuItem();
             this.menuItem4 = new System.Windows.Forms.MenuItem();
             this.menuItem11 = new System.Windows.Forms.MenuItem();
@@ -520,6 +521,7 @@ namespace CC_File_Hidden.Software
             this.menuItem1.Index = 0;
             this.menuItem1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.menuItem2,
+            this.menuItem44,
             this.menuItem3,
             this.menuItem4,
             this.menuItem11,
@@ -542,82 +544,88 @@ namespace CC_File_Hidden.Software
             this.menuItem2.Text = "Hide File(s)";
             this.menuItem2.Click += new System.EventHandler(this.menuItem2_Click);
             // 
+            // menuItem44
+            // 
+            this.menuItem44.Index = 1;
+            this.menuItem44.Text = "Hide Folder";
+            this.menuItem44.Click += new System.EventHandler(this.menuItem44_Click);
+            // 
             // menuItem3
             // 
-            this.menuItem3.Index = 1;
+            this.menuItem3.Index = 2;
             this.menuItem3.Text = "Open File(s)";
             this.menuItem3.Click += new System.EventHandler(this.menuItem3_Click);
             // 
             // menuItem4
             // 
-            this.menuItem4.Index = 2;
+            this.menuItem4.Index = 3;
             this.menuItem4.Text = "-";
             // 
             // menuItem11
             // 
-            this.menuItem11.Index = 3;
+            this.menuItem11.Index = 4;
             this.menuItem11.Shortcut = System.Windows.Forms.Shortcut.CtrlU;
             this.menuItem11.Text = "Unhide File(s)";
             this.menuItem11.Click += new System.EventHandler(this.menuItem11_Click);
             // 
             // menuItem5
             // 
-            this.menuItem5.Index = 4;
+            this.menuItem5.Index = 5;
             this.menuItem5.Shortcut = System.Windows.Forms.Shortcut.Del;
             this.menuItem5.Text = "Delete File(s)";
             this.menuItem5.Click += new System.EventHandler(this.menuItem5_Click);
             // 
             // menuItem6
             // 
-            this.menuItem6.Index = 5;
+            this.menuItem6.Index = 6;
             this.menuItem6.Text = "-";
             // 
             // menuItem32
             // 
-            this.menuItem32.Index = 6;
+            this.menuItem32.Index = 7;
             this.menuItem32.Shortcut = System.Windows.Forms.Shortcut.CtrlA;
             this.menuItem32.Text = "Select All";
             this.menuItem32.Click += new System.EventHandler(this.menuItem32_Click);
             // 
             // menuItem33
             // 
-            this.menuItem33.Index = 7;
+            this.menuItem33.Index = 8;
             this.menuItem33.Text = "-";
             // 
             // menuItem42
             // 
-            this.menuItem42.Index = 8;
+            this.menuItem42.Index = 9;
             this.menuItem42.Shortcut = System.Windows.Forms.Shortcut.CtrlShiftI;
             this.menuItem42.Text = "Import";
             this.menuItem42.Click += new System.EventHandler(this.menuItem42_Click);
             // 
             // menuItem40
             // 
-            this.menuItem40.Index = 9;
+            this.menuItem40.Index = 10;
             this.menuItem40.Shortcut = System.Windows.Forms.Shortcut.CtrlShiftE;
             this.menuItem40.Text = "Export";
             this.menuItem40.Click += new System.EventHandler(this.menuItem40_Click);
             // 
             // menuItem41
             // 
-            this.menuItem41.Index = 10;
+            this.menuItem41.Index = 11;
             this.menuItem41.Text = "-";
             // 
             // menuItem7
             // 
-            this.menuItem7.Index = 11;
+            this.menuItem7.Index = 12;
             this.menuItem7.Shortcut = System.Windows.Forms.Shortcut.CtrlD;
             this.menuItem7.Text = "Details";
             this.menuItem7.Click += new System.EventHandler(this.menuItem7_Click);
             // 
             // menuItem8
             // 
-            this.menuItem8.Index = 12;
+            this.menuItem8.Index = 13;
             this.menuItem8.Text = "-";
             // 
             // menuItem9
             // 
-            this.menuItem9.Index = 13;
+            this.menuItem9.Index = 14;
             this.menuItem9.Shortcut = System.Windows.Forms.Shortcut.AltF4;
             this.menuItem9.Text = "Exit";
             this.menuItem9.Click += new System.EventHandler(this.menuItem9_Click);
@@ -1019,6 +1027,7 @@ namespace CC_File_Hidden.Software
         private System.Windows.Forms.MainMenu mainMenu1;
         private System.Windows.Forms.MenuItem menuItem1;
         private System.Windows.Forms.MenuItem menuItem2;
+        private System.Windows.Forms.MenuItem menuItem44;
         private System.Windows.Forms.MenuItem menuItem3;
         private System.Windows.Forms.MenuItem menuItem4;
         private System.Windows.Forms.MenuItem menuItem11;

@@ -230,8 +230,8 @@ namespace CC_File_Hidden.Software
                     // bar all find records by this second field.
                     string extender = link.Split(';')[1];
 
-                    // Getting split file path using '\\'
-                    string[] tree = filepath.Split('\\');
+                    // Getting split file path using '\\' or '/'
+                    string[] tree = filepath.Split('\\', '/');
 
                     string newFileName = tree[tree.Length - 1];
 
@@ -1071,11 +1071,11 @@ namespace CC_File_Hidden.Software
 
                         // Rebuilds the original folder from every segment but the last, each
                         // followed by '\', so "C:\Docs\Work\a.txt" gives "C:\Docs\Work\".
-                        foreach (string asplit in filepath.Split('\\'))
+                        foreach (string asplit in filepath.Split('\\', '/'))
                         {
                             count++;
 
-                            if (count < filepath.Split('\\').Length)
+                            if (count < filepath.Split('\\', '/').Length)
                             {
                                 path += asplit + '\\';
                             }
@@ -1396,6 +1396,8 @@ namespace CC_File_Hidden.Software
         /// <param name="e"></param>
         private void button2_Click(object sender, EventArgs e)
         {
+            searchKeyword = textBox1.Text;
+            UpdateFiles();
         }
 
         /// <summary>
@@ -1829,11 +1831,10 @@ namespace CC_File_Hidden.Software
             mysettings.ShowDialog();
 
             //After settings dialog has ended, set size.
-            UpdateFiles();
-
             // "8" means small icons, and anything else means large.
             if (Settings.GetValue("ICON_SIZE") == "8")
             {
+                size_divider = 8;
                 this.small_icons_toggle.Checked = true;
                 this.large_icons_toggle.Checked = false;
                 this.small_icons_button.BackColor = Color.DeepSkyBlue;
@@ -1841,11 +1842,14 @@ namespace CC_File_Hidden.Software
             }
             else
             {
+                size_divider = 5;
                 this.small_icons_toggle.Checked = false;
                 this.large_icons_toggle.Checked = true;
                 this.small_icons_button.BackColor = Color.DodgerBlue;
                 this.large_icons_button.BackColor = Color.DeepSkyBlue;
             }
+
+            UpdateFiles();
         }
 
         private void settings_button_Click(object sender, EventArgs e)
@@ -1892,15 +1896,19 @@ namespace CC_File_Hidden.Software
                 try
                 {
                     // Only files directly inside the folder are taken; subfolders are not
-                    // searched. Each file gets its own worker with a single path, which
-                    // Bw_DoWork's ';' split leaves whole.
+                    // searched. The paths are joined with ';' for one worker, as in
+                    // OpenFileToHide, so the link list is written by one thread at a time.
+                    string values = "";
+
                     foreach (string folder in Directory.GetFiles(open.SelectedPath))
                     {
-                        BackgroundWorker worker = new BackgroundWorker();
-                        worker.DoWork += new DoWorkEventHandler(Bw_DoWork);
-                        worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(Bw_RunWorkerCompleted);
-                        worker.RunWorkerAsync((object)folder);
+                        values += folder + ";";
                     }
+
+                    BackgroundWorker worker = new BackgroundWorker();
+                    worker.DoWork += new DoWorkEventHandler(Bw_DoWork);
+                    worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(Bw_RunWorkerCompleted);
+                    worker.RunWorkerAsync((object)values);
                 }
                 catch (Exception)
                 {
@@ -1937,6 +1945,7 @@ namespace CC_File_Hidden.Software
         {
             Import import = new Import();
             import.ShowDialog();
+            UpdateFiles();
         }
 
         /// <summary>
@@ -1948,6 +1957,7 @@ namespace CC_File_Hidden.Software
         {
             CC_File_Hidden.ImportExport.ImportExport export = new CC_File_Hidden.ImportExport.ImportExport();
             export.ShowDialog();
+            UpdateFiles();
         }
 
         private void menuItem49_Click(object sender, EventArgs e)
@@ -2177,6 +2187,7 @@ namespace CC_File_Hidden.Software
         private void menuItem20_Click(object sender, EventArgs e)
         {
             emergencycontrol.ShowDialog();
+            UpdateFiles();
         }
 
         private void ScreenTimeout_Tick(object sender, EventArgs e)

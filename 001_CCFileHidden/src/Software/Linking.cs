@@ -21,7 +21,7 @@ namespace CC_File_Hidden.Software
             try {
                 // Any read failure, including a missing link file, reaches callers as an empty
                 // list of links.
-                string links = File.ReadAllText(LinkManger);
+                string links = System.IO.File.ReadAllText(LinkManger);
                 return links;
             } catch (Exception) {
                 return "";
@@ -34,16 +34,16 @@ namespace CC_File_Hidden.Software
         /// <param name="newPath"></param>
         public static void LinkFile(string oldPath, string newPath) {
             try {
-                string LinkManger_Database = File.ReadAllText(LinkManger);
+                string LinkManger_Database = System.IO.File.ReadAllText(LinkManger);
                 // Each link is one line "oldPath;newPath". The leading newline leaves a blank
                 // first line, which readers skip.
                 string NewData = LinkManger_Database + "\n" + oldPath + ";" + newPath;
-                File.WriteAllText(LinkManger, NewData);
+                System.IO.File.WriteAllText(LinkManger, NewData);
             } catch (Exception) {
                 MessageBox.Show("Error Linking the file specified by the user. Trying to recover the file.", "CC File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // The hidden copy is moved back only when nothing occupies the original path.
-                if (!(File.Exists(oldPath))) {
-                    File.Move(newPath, oldPath);
+                if (!(System.IO.File.Exists(oldPath))) {
+                    System.IO.File.Move(newPath, oldPath);
                 }
                 return;
             }

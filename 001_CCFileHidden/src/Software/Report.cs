@@ -34,9 +34,9 @@ namespace CC_File_Hidden.Software
         #endregion
 
         #region Private Mandufues
-        private static string ReportPath = Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + "Selrator\\CC File Hidden\\Reports\\";
+        internal static string ReportPath = Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + "Selrator\\CC File Hidden\\Reports\\";
 
-        private static long[] ReadAll()
+        internal static long[] ReadAll()
         {
             if (Directory.GetFiles(ReportPath).Length == 0)
                 throw new ZeroReportsException();

@@ -30,7 +30,7 @@ namespace CC_File_Hidden.SoftwareSettings
         {
             try
             {
-                if (Settings.GetValue("NIGHT_MODE") == "TRUE")
+                if (CC_File_Hidden.Settings.GetValue("NIGHT_MODE") == "TRUE")
                 {
                     this.BackColor = Color.Gray;
                     try
@@ -55,7 +55,7 @@ namespace CC_File_Hidden.SoftwareSettings
         {
             try
             {
-                if (this.current_password.Text == Settings.GetValue("PASSWORD"))
+                if (this.current_password.Text == CC_File_Hidden.Settings.GetValue("PASSWORD"))
                     this.current_password_correct.Visible = true;
                 else
                     this.current_password_correct.Visible = false;
@@ -97,7 +97,7 @@ namespace CC_File_Hidden.SoftwareSettings
         {
             if (!this.confirm_password_correct.Visible || !this.current_password_correct.Visible || !this.new_password_correct.Visible)
                 return;
-            Settings.SetValue("PASSWORD", this.new_password.Text);
+            CC_File_Hidden.Settings.SetValue("PASSWORD", this.new_password.Text);
             this.Close();
             int num = (int)MessageBox.Show("Password successfully changed!", "CALMENO File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }

@@ -24,7 +24,7 @@ namespace CC_File_Hidden.SoftwareSettings
         {
             try
             {
-                if (Settings.GetValue("NIGHT_MODE") == "TRUE")
+                if (CC_File_Hidden.Settings.GetValue("NIGHT_MODE") == "TRUE")
                 {
                     this.BackColor = Color.Gray;
                     try
@@ -71,7 +71,7 @@ namespace CC_File_Hidden.SoftwareSettings
                 {
                     try
                     {
-                        BELDAVEL.BELDAVEL.Encrypt(Settings.GetValue("PASSWORD"), drive.RootDirectory.ToString() + "temp.td");
+                        BELDAVEL.BELDAVEL.Encrypt(CC_File_Hidden.Settings.GetValue("PASSWORD"), drive.RootDirectory.ToString() + "temp.td");
                         File.Encrypt(drive.RootDirectory.ToString() + "temp.td");
                         int num = (int)MessageBox.Show(drive.Name + " has been declared as a Trusted Device. Keep it safe with you.", "CALMENO File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.Close();

@@ -1,0 +1,157 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using CC_File_Hidden;
+using Xunit;
+using Options = CC_File_Hidden.Properties.Settings;
+
+namespace CCFileHidden.Tests
+{
+    /// <summary>
+    /// Program.Main's start paths: trial, sign-up, password on the command line, expiry, registration.
+    /// </summary>
+    public class StartTests
+    {
+        private static void RunProgram()
+        {
+            typeof(Settings).Assembly.GetType("CC_File_Hidden.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+        }
+
+        /// <summary>
+        /// What the program reads as a password from its command line: inside the tests, the runner's arguments.
+        /// </summary>
+        private static string CommandLinePassword()
+        {
+            string[] args = Environment.GetCommandLineArgs();
+            return string.Join(" ", args, 1, args.Length - 1);
+        }
+
+        [Fact]
+        public void FirstStartShowsTrialStartedAndSignUpSavesTheAccountThenOpensHome()
+        {
+            Install.Reset();
+            string homeTitle = null;
+            using (Ui ui = new Ui(
+                signIn =>
+                {
+                    Ui.Click(signIn, "continue_btn_Click");
+                    Ui.Field<TextBox>(signIn, "first_name").Text = "Ada";
+                    Ui.Field<TextBox>(signIn, "middle_name").Text = "King";
+                    Ui.Field<TextBox>(signIn, "last_name").Text = "Lovelace";
+                    Ui.Field<ComboBox>(signIn, "security_question").SelectedIndex = 1;
+                    Ui.Field<TextBox>(signIn, "security_question_answer").Text = "Byron";
+                    Ui.Field<TextBox>(signIn, "password_text").Text = "engine42";
+                    Ui.Field<TextBox>(signIn, "confirm_password_text").Text = "engine42";
+                    Ui.Click(signIn, "continue_btn_Click");
+                },
+                Ui.Answer(DialogResult.OK),
+                home => { homeTitle = home.Text; home.Close(); }))
+            {
+                RunProgram();
+
+                Assert.Equal(new[] { "CC File Hidden Trial: Trial Started" }, ui.Notifications);
+                Assert.Equal(new[] { "To continue make sure your first name, middle name and last name is valid." }, ui.Messages);
+            }
+
+            Assert.Equal("CC File Hidden Professional", homeTitle);
+            Settings.Update();
+            Assert.Equal("engine42", Settings.GetValue("PASSWORD"));
+            Assert.Equal("Mother's maiden name?", Settings.GetValue("SECURITY_QUESTION"));
+            Assert.Equal("Byron", Settings.GetValue("SECURITY_ANSWER"));
+            Assert.Equal("Lovelace", Settings.GetValue("LASTNAME"));
+            Assert.Equal("FALSE", Settings.GetValue("FIRST_TIME"));
+            Assert.True(Options.Default.START_TIME > DateTime.Now.AddMinutes(-1));
+        }
+            [Fact]
+        public void LaterStartCountsTheTrialDaysAndTheCommandLinePasswordOpensHome()
+        {
+            Install.Reset();
+            Install.SignUp(CommandLinePassword());
+            Options.Default.START_TIME = DateTime.Now.AddDays(-10);
+            Options.Default.Save();
+            Type shown = null;
+            using (Ui ui = new Ui(home => { shown = home.GetType(); home.Close(); }))
+            {
+                RunProgram();
+
+                Assert.Equal(new[] { "CC File Hidden Trial: 21 days remaining" }, ui.Notifications);
+                Assert.Empty(ui.Messages);
+            }
+
+            Assert.Equal(typeof(CC_File_Hidden.Software.Home), shown);
+        }
+
+        [Fact]
+        public void WrongCommandLinePasswordSaysSoAndShowsLogIn()
+        {
+            Install.Reset();
+            Install.SignUp("engine42");
+            Options.Default.START_TIME = DateTime.Now.AddDays(-1);
+            Options.Default.Save();
+            Type shown = null;
+            using (Ui ui = new Ui(Ui.Answer(DialogResult.OK), login => { shown = login.GetType(); login.Close(); }))
+            {
+                RunProgram();
+
+                Assert.Equal(new[] { "The password you entered is wrong. Please try again." }, ui.Messages);
+            }
+
+            Assert.Equal(typeof(LogIn), shown);
+        }
+
+        [Fact]
+        public void TrialPastThirtyOneDaysOrClockTurnedBackExpiresForGood()
+        {
+            string permanent = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Dat.perm";
+            foreach (DateTime end in new[] { DateTime.MinValue, DateTime.Now.AddDays(1) })
+            {
+                Install.Reset();
+                Install.SignUp(CommandLinePassword());
+                Options.Default.START_TIME = DateTime.Now.AddDays(-40);
+                Options.Default.END_TIME = end;
+                Options.Default.Save();
+                Type shown = null;
+                using (Ui ui = new Ui(expired => { shown = expired.GetType(); expired.Close(); }))
+                {
+                    RunProgram();
+                }
+
+                Assert.Equal(typeof(CC_File_Hidden.Software.Expired), shown);
+                Assert.True(File.Exists(permanent));
+            }
+
+            // Once Dat.perm exists, a fresh trial and the right password still end in Expired.
+            Options.Default.START_TIME = DateTime.Now;
+            Options.Default.END_TIME = DateTime.MinValue;
+            Options.Default.Save();
+            Type again = null;
+            using (Ui ui = new Ui(expired => { again = expired.GetType(); expired.Close(); }))
+            {
+                RunProgram();
+
+                Assert.Empty(ui.Notifications);
+            }
+
+            Assert.Equal(typeof(CC_File_Hidden.Software.Expired), again);
+        }
+
+        [Fact]
+        public void MissingRegistrationFileCannotBePassed()
+        {
+            Install.Reset();
+            Install.SignUp(CommandLinePassword());
+            File.Delete(Install.Program + "REG.beldavel");
+            using (Ui ui = new Ui(Ui.Answer(DialogResult.OK)))
+            {
+                // Under Mono the ExitThread after the message ends the Registration window's loop at once.
+                RunProgram();
+
+                Assert.Equal(new[] { "\"Selrator\\CC File Hidden\\REG.beldavel\" is missing. CC File Hidden cannot start without it. Please re-install CC File Hidden or contact your vendor for more information" }, ui.Messages);
+                Assert.Empty(ui.Notifications);
+            }
+
+            Assert.False(File.Exists(Install.Program + "REG.beldavel"));
+        }
+    }
+}
