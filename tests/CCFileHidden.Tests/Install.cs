@@ -40,7 +40,7 @@ namespace CCFileHidden.Tests
             }
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData));
             File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Dat.perm");
-            foreach (Form form in new System.Collections.Generic.List<Form>(Application.OpenForms.Cast()))
+            foreach (Form form in new System.Collections.Generic.List<Form>(Application.OpenForms.Cast<Form>()))
             {
                 form.Dispose();
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -28,7 +29,7 @@ namespace CCFileHidden.Tests
             // Background workers report back through this context, on this thread, as in the program.
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             this.handlers = new Queue<Action<Form>>(handlers);
-            before = new List<Form>(Application.OpenForms.Cast());
+            before = new List<Form>(Application.OpenForms.Cast<Form>());
             timer.Interval = 50;
             timer.Tick += Tick;
             timer.Start();
@@ -76,7 +77,7 @@ namespace CCFileHidden.Tests
 
         private void Tick(object sender, EventArgs e)
         {
-            foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+            foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
             {
                 if (form.Visible && !showing.Contains(form) && !before.Contains(form))
                 {
@@ -123,17 +124,6 @@ namespace CCFileHidden.Tests
                 }
             }
             SynchronizationContext.SetSynchronizationContext(previous);
-        }
-    }
-
-    internal static class FormCollectionExtensions
-    {
-        public static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form form in forms)
-            {
-                yield return form;
-            }
         }
     }
 }

@@ -31,22 +31,13 @@ namespace CC_File_Hidden.Software
                 details_list.Items.Clear();
                 string[] names = filenames.Split(';');
                 string[] stored = paths.Split(';');
-                string[] links = Linking.GetLinks().Split('\n');
 
                 for (int i = 0; i < stored.Length; i++)
                 {
                     if (stored[i].Trim() != "")
                     {
                         // The original location is the first field of the record holding this stored path.
-                        string original = "";
-                        foreach (string link in links)
-                        {
-                            if (link.Trim() != "" && link.Split(';')[1].TrimEnd() == stored[i].TrimEnd())
-                            {
-                                original = link.Split(';')[0];
-                            }
-                        }
-
+                        string original = FileManager.GetRealName(stored[i]);
                         long size = new System.IO.FileInfo(stored[i]).Length;
                         details_list.Items.Add(new ListViewItem(new string[] { names[i], original, FileSizeParser.ParseLong(size) }));
                     }
