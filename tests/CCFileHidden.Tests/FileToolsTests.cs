@@ -246,6 +246,9 @@ namespace CCFileHidden.Tests
             search.Text = "nan";
             Ui.Click(home, "button2_Click");
             Assert.Equal(new[] { "banana.txt" }, Names());
+            search.Text = "zzz";
+            Ui.Click(home, "large_icons_toggle_Click");
+            Assert.Equal(new[] { "banana.txt" }, Names());
             Ui.Click(home, "button3_Click");
             Assert.Equal(3, Tiles().Count);
         }
@@ -380,15 +383,17 @@ namespace CCFileHidden.Tests
 
             Ui.Click(home, "night_mode_Click");
             Ui.WaitFor(() => panel.BackColor == Color.Black && Ui.Field<Label>(Tiles()[0], "label1").BackColor == Color.Black);
-            Ui.Click(home, "night_mode_on_off_Click");
-            Assert.Equal("FALSE", Settings.GetValue("NIGHT_MODE"));
-            Assert.Equal(Color.White, panel.BackColor);
-
             Ui.Click(home, "small_icons_toggle_Click");
             int small = Tiles()[0].Width;
             Ui.Click(home, "large_icons_toggle_Click");
             Assert.Equal("5", Settings.GetValue("ICON_SIZE"));
             Assert.True(Tiles()[0].Width > small);
+            Assert.Equal(Color.Black, Ui.Field<Control>(home, "small_icons_button").BackColor);
+            Assert.Equal(Color.DeepSkyBlue, Ui.Field<Control>(home, "large_icons_button").BackColor);
+
+            Ui.Click(home, "night_mode_on_off_Click");
+            Assert.Equal("FALSE", Settings.GetValue("NIGHT_MODE"));
+            Assert.Equal(Color.White, panel.BackColor);
 
             Ui.Click(home, "menuItem32_Click");
             Ui.WaitFor(() => Status() == "2 file(s), and 2 file(s) selected.");

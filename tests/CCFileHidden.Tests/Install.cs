@@ -18,6 +18,9 @@ namespace CCFileHidden.Tests
 
         public static void Reset()
         {
+            // Spends an exit that an earlier test left pending (LogIn's Application.Exit outside a
+            // loop), which would end this test's first window at once.
+            Application.DoEvents();
             WaitForCacheCleaner();
             if (Directory.Exists(Base + "Selrator"))
             {

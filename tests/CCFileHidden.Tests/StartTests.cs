@@ -27,11 +27,22 @@ namespace CCFileHidden.Tests
             return string.Join(" ", args, 1, args.Length - 1);
         }
 
+        /// <summary>
+        /// Closing Home ends Application.Run at once, while its cleanup worker may finish later and
+        /// call Application.ExitThread, which closes every window and ends the next loop: pumps until
+        /// it has run, then spends its exit, so that it cannot close the next test's first window.
+        /// </summary>
+        private static void WaitForExit(Form home)
+        {
+            Ui.WaitFor(() => Ui.Field<bool>(home, "force"));
+            Application.DoEvents();
+        }
+
         [Fact]
         public void FirstStartShowsTrialStartedAndSignUpSavesTheAccountThenOpensHome()
         {
             Install.Reset();
-            string homeTitle = null;
+            Form home = null;
             using (Ui ui = new Ui(
                 signIn =>
                 {
@@ -46,7 +57,7 @@ namespace CCFileHidden.Tests
                     Ui.Click(signIn, "continue_btn_Click");
                 },
                 Ui.Answer(DialogResult.OK),
-                home => { homeTitle = home.Text; home.Close(); }))
+                shown => { home = shown; shown.Close(); }))
             {
                 RunProgram();
 
@@ -54,7 +65,8 @@ namespace CCFileHidden.Tests
                 Assert.Equal(new[] { "To continue make sure your first name, middle name and last name is valid." }, ui.Messages);
             }
 
-            Assert.Equal("CC File Hidden Professional", homeTitle);
+            Assert.Equal("CC File Hidden Professional", home.Text);
+            WaitForExit(home);
             Settings.Update();
             Assert.Equal("engine42", Settings.GetValue("PASSWORD"));
             Assert.Equal("Mother's maiden name?", Settings.GetValue("SECURITY_QUESTION"));
@@ -70,8 +82,8 @@ namespace CCFileHidden.Tests
             Install.SignUp(CommandLinePassword());
             Options.Default.START_TIME = DateTime.Now.AddDays(-10);
             Options.Default.Save();
-            Type shown = null;
-            using (Ui ui = new Ui(home => { shown = home.GetType(); home.Close(); }))
+            Form home = null;
+            using (Ui ui = new Ui(shown => { home = shown; shown.Close(); }))
             {
                 RunProgram();
 
@@ -79,7 +91,8 @@ namespace CCFileHidden.Tests
                 Assert.Empty(ui.Messages);
             }
 
-            Assert.Equal(typeof(CC_File_Hidden.Software.Home), shown);
+            Assert.IsType<CC_File_Hidden.Software.Home>(home);
+            WaitForExit(home);
         }
 
         [Fact]

@@ -381,7 +381,7 @@ namespace CC_File_Hidden.Software
                     // the file name.
                     if (searchKeyword != "")
                     {
-                        if (newFileName.ToLower().Contains(this.textBox1.Text.ToLower()))
+                        if (newFileName.ToLower().Contains(searchKeyword.ToLower()))
                         {
                             show = true;
                         }
@@ -1418,7 +1418,7 @@ namespace CC_File_Hidden.Software
                 }
                 else
                 {
-                    this.large_icons_button.BackColor = Color.Black;
+                    this.small_icons_button.BackColor = Color.Black;
                 }
             }
             catch (Exception)
