@@ -26,6 +26,7 @@ namespace CC_File_Hidden
         {
             if (textBox1.Text == Settings.GetValue("PASSWORD")) //matches account password
             {
+                removable_disk_timer.Enabled = false;
                 Hide();
                 Software.Home f = new Software.Home(false);
                 f.Show();
@@ -52,14 +53,8 @@ namespace CC_File_Hidden
 
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
-            if (textBox1.Text == Settings.GetValue("PASSWORD")) // if typed password matches
-            {
-                textBox1.ForeColor = Color.DodgerBlue;
-            }
-            else
-            {
-                textBox1.ForeColor = Color.Black;
-            }
+            // The same colour for any text, so typing tells nothing of the password.
+            textBox1.ForeColor = Color.Black;
         }
 
         private void LogIn_Load(object sender, EventArgs e)

@@ -28,9 +28,6 @@ namespace CC_File_Hidden
         static void Main()
         {
             {
-                //We set [Properties.Settings.Default.Threads] to zero to be ready to identify whether another instance is already running.
-                Properties.Settings.Default.Threads = 0;
-
                 //We set [Properties.Settings.Default.ShowRequest] to false so no session request is pending.
                 Properties.Settings.Default.ShowRequest = false;
 
@@ -67,7 +64,7 @@ namespace CC_File_Hidden
                     MessageBoxIcon.Error);
 
                                 Application.ExitThread();
-                                break;
+                                return;
                             }
                         }
                     }
@@ -145,7 +142,7 @@ namespace CC_File_Hidden
                     MessageBoxIcon.Error);
 
                                 Application.ExitThread();
-                                break;
+                                return;
                             }
                         }
                     }
@@ -169,6 +166,7 @@ namespace CC_File_Hidden
                     MessageBoxIcon.Error);
 
                                 Application.ExitThread();
+                                return;
                             }
                         }
                     }
@@ -347,6 +345,7 @@ namespace CC_File_Hidden
                         {
                             Properties.Settings.Default.ShowRequest = true;
                             Properties.Settings.Default.Save(); //Request for an agreement to continue.
+                            return; //The running instance keeps its Threads.
                         }
                     }
                     else

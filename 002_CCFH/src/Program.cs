@@ -88,6 +88,7 @@ namespace CCFH
                     {
                         Console.WriteLine("Please wait...");
                         string[] lines = File.ReadAllLines(Linker);
+                        string kept = ""; // the records of the files that could not be deleted
                         foreach (string line in lines)
                         {
                             if (line.Trim() != "")
@@ -99,17 +100,19 @@ namespace CCFH
                                 }
                                 catch (Exception r)
                                 {
+                                    kept += "\n" + line;
                                 }
                             }
                         }
                         try
                         {
-                            File.WriteAllText(Linker, "");
+                            File.WriteAllText(Linker, kept);
+                            Console.WriteLine(kept == "" ? "Executed Command Successfully." : "Error occured while executing the command.");
                         }
                         catch (Exception ed)
                         {
+                            Console.WriteLine("Error occured while executing the command.");
                         }
-                        Console.WriteLine("Executed Command Successfully.");
                     }
                     else
                     {

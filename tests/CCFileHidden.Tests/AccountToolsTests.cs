@@ -121,7 +121,7 @@ namespace CCFileHidden.Tests
         public void ChangePasswordNeedsTheOldPasswordAndTheNewOneLogsIn()
         {
             Home home = OpenHome();
-            bool openAfterWrongOld = false;
+            bool openAfterWrongOld = false, openAfterNewEdited = false;
             using (Ui ui = new Ui(cp =>
             {
                 SetText(cp, "current_password", "wrong1");
@@ -130,6 +130,11 @@ namespace CCFileHidden.Tests
                 Ui.Click(cp, "change_password_button_Click");
                 openAfterWrongOld = cp.Visible && CC_File_Hidden.Settings.GetValue("PASSWORD") == "engine42";
                 SetText(cp, "current_password", "engine42");
+                // The new password edited after its confirmation no longer matches it.
+                SetText(cp, "new_password", "newpass99");
+                Ui.Click(cp, "change_password_button_Click");
+                openAfterNewEdited = cp.Visible && CC_File_Hidden.Settings.GetValue("PASSWORD") == "engine42";
+                SetText(cp, "new_password", "newpass9");
                 Ui.Click(cp, "change_password_button_Click");
             }))
             {
@@ -137,7 +142,7 @@ namespace CCFileHidden.Tests
                 Assert.Equal(new[] { "Password successfully changed!" }, ui.Messages);
             }
 
-            Assert.True(openAfterWrongOld);
+            Assert.True(openAfterWrongOld && openAfterNewEdited);
             CC_File_Hidden.Settings.Update();
             LogIn login = new LogIn();
             homes.Add(login);
@@ -262,6 +267,14 @@ namespace CCFileHidden.Tests
 
             Assert.False(home.Visible);
             Assert.False(hotkey(2));
+            Assert.True(hotkey(1));
+
+            // The idle timeout hides it the same way: the next press shows it.
+            Options.Default.SCREEN_TIMEOUT_ENABLED = true;
+            typeof(Home).GetField("timer", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(home, 0);
+            typeof(Home).GetField("previous", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(home, Control.MousePosition);
+            Ui.Click(home, "ScreenTimeout_Tick");
+            Assert.False(home.Visible);
             Assert.True(hotkey(1));
         }
     }

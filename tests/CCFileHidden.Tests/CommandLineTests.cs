@@ -83,6 +83,14 @@ namespace CCFileHidden.Tests
             Assert.EndsWith("Please wait...\nExecuted Command Successfully.\n", Run("CCFH", "y\n", "delall"));
             Assert.False(File.Exists(stored[0]) || File.Exists(stored[1]));
             Assert.Equal("", File.ReadAllText(Install.LinkFile));
+
+            // A stored file that cannot be deleted keeps its record, and the command says it failed.
+            stored = StoreTwoFiles();
+            File.Delete(stored[1]);
+            Directory.CreateDirectory(stored[1]);
+            Assert.EndsWith("Please wait...\nError occured while executing the command.\n", Run("CCFH", "y\n", "delall"));
+            Assert.False(File.Exists(stored[0]));
+            Assert.Equal("\n/home/ada/b.txt;" + stored[1], File.ReadAllText(Install.LinkFile));
         }
 
         [Fact]

@@ -251,6 +251,23 @@ namespace CCFileHidden.Tests
             Assert.Equal(new[] { "banana.txt" }, Names());
             Ui.Click(home, "button3_Click");
             Assert.Equal(3, Tiles().Count);
+
+            // Delete, Ctrl+C and Ctrl+A in the search box are the box's own, not the menu's.
+            bool opened = false;
+            using (new Ui(form => { opened = true; form.Close(); }))
+            {
+                home.Activate();
+                search.Focus();
+                Ui.WaitFor(() => search.Focused);
+                foreach (Keys key in new[] { Keys.Delete, Keys.Control | Keys.C, Keys.Control | Keys.A })
+                {
+                    Message message = Message.Create(search.Handle, 0x100, (IntPtr)(key & Keys.KeyCode), IntPtr.Zero);
+                    typeof(Control).GetMethod("ProcessCmdKey", Any).Invoke(search, new object[] { message, key });
+                }
+                Pump(200);
+            }
+            Assert.False(opened || Tiles().Any(t => t.Selected));
+            Assert.Equal(3, Tiles().Count);
         }
 
         private static Action<Form> ChooseFilter(string name)
@@ -298,6 +315,13 @@ namespace CCFileHidden.Tests
                     Assert.Equal(counts[category.Value], Tiles().Count(t => t.Type == category.Value));
                     Assert.Equal(counts[category.Value], Tiles().Count);
                 }
+
+                // A search looks only among the files that the filter shows.
+                TextBox search = Ui.Field<TextBox>(home, "textBox1");
+                search.Text = "f.";
+                Ui.Call(home, "textBox1_KeyDown", search, new KeyEventArgs(Keys.Return));
+                Assert.Equal(new[] { "f.accdb" }, Names());
+                Ui.Call(home, "textBox1_KeyDown", search, new KeyEventArgs(Keys.Escape));
 
                 Ui.Click(home, "pictureBox1_Click");
                 Assert.Equal("All Files", label.Text);
@@ -378,8 +402,16 @@ namespace CCFileHidden.Tests
         [Fact]
         public void NightModeIconSizesAndSelectAllWorkOnTheTiles()
         {
-            OpenHomeWith("a.txt", "b.txt");
+            OpenHomeWith("a.txt", "b.m4a");
             FlowLayoutPanel panel = Ui.Field<FlowLayoutPanel>(home, "flowLayoutPanel1");
+
+            // The timer reloads the night mode button's image and an audio tile's no-art image, and
+            // disposes those it replaces.
+            Control button = Ui.Field<Control>(home, "night_mode");
+            PictureBox art = Ui.Field<PictureBox>(Tiles().Single(t => t.Type == FileType.FileTypes.Audio), "pictureBox2");
+            Image[] first = { button.BackgroundImage, art.Image };
+            Ui.WaitFor(() => button.BackgroundImage != first[0] && art.Image != first[1]);
+            Assert.All(first, image => Assert.Throws<ArgumentException>(() => image.Width));
 
             Ui.Click(home, "night_mode_Click");
             Ui.WaitFor(() => panel.BackColor == Color.Black && Ui.Field<Label>(Tiles()[0], "label1").BackColor == Color.Black);
@@ -420,6 +452,24 @@ namespace CCFileHidden.Tests
             Assert.True(home.IsDisposed);
             Assert.Empty(Directory.GetFiles(Install.Program + "Preview"));
             Assert.Equal(new[] { "1.setting" }, Directory.GetFiles(Install.Data).Select(Path.GetFileName));
+        }
+
+        [Fact]
+        public void ExitWithoutCacheCleanerStillEndsTheLoop()
+        {
+            System.IO.File.Delete(Install.Base + "CacheCleaner.exe");
+            OpenHome();
+            bool ended = true;
+            using (Ui ui = new Ui())
+            using (Timer limit = new Timer { Interval = 10000 })
+            {
+                limit.Tick += (sender, args) => { ended = false; Application.ExitThread(); };
+                limit.Start();
+                home.BeginInvoke(new Action(() => Ui.Click(home, "menuItem9_Click")));
+                Application.Run();
+            }
+
+            Assert.True(ended);
         }
     }
 }

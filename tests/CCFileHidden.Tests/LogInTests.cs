@@ -27,6 +27,12 @@ namespace CCFileHidden.Tests
             Form home = null;
             using (Ui ui = new Ui(shown => home = shown))
             {
+                // Typing shows nothing of whether the text is the password.
+                TextBox box = Ui.Field<TextBox>(login, "textBox1");
+                box.Text = "engine4";
+                System.Drawing.Color wrong = box.ForeColor;
+                box.Text = "engine42";
+                Assert.Equal(wrong, box.ForeColor);
                 TryPassword(login, "engine42");
                 Ui.WaitFor(() => home != null && ui.Notifications.Count == 1);
 

@@ -43,9 +43,13 @@ namespace CCFileHidden.Tests
         {
             Install.Reset();
             Form home = null;
+            string strength = null;
             using (Ui ui = new Ui(
                 signIn =>
                 {
+                    // Capitals are letters: digits and letters alone make a High password.
+                    Ui.Field<TextBox>(signIn, "password_text").Text = "Engine42";
+                    strength = Ui.Field<Label>(signIn, "password_strength_level").Text;
                     Ui.Click(signIn, "continue_btn_Click");
                     Ui.Field<TextBox>(signIn, "first_name").Text = "Ada";
                     Ui.Field<TextBox>(signIn, "middle_name").Text = "King";
@@ -65,6 +69,7 @@ namespace CCFileHidden.Tests
                 Assert.Equal(new[] { "To continue make sure your first name, middle name and last name is valid." }, ui.Messages);
             }
 
+            Assert.Equal("High", strength);
             Assert.Equal("CC File Hidden Professional", home.Text);
             WaitForExit(home);
             Settings.Update();
@@ -165,6 +170,43 @@ namespace CCFileHidden.Tests
             }
 
             Assert.False(File.Exists(Install.Program + "REG.beldavel"));
+        }
+
+        [Fact]
+        public void MissingFolderEndsTheStartAfterItsMessage()
+        {
+            Install.Reset();
+            DateTime start = Options.Default.START_TIME;
+            Directory.Delete(Install.Program + "Reports");
+            using (Ui ui = new Ui())
+            {
+                RunProgram();
+
+                Assert.Equal(new[] { "\"Selrator\\CC File Hidden\\Reports\\\" is missing. CC File Hidden cannot start without it. Please re-install CC File Hidden or contact your vendor for more information" }, ui.Messages);
+            }
+
+            // No trial started.
+            Assert.Equal(start, Options.Default.START_TIME);
+            Assert.Equal(0, new FileInfo(Install.Program + "REG.beldavel").Length);
+        }
+
+        [Fact]
+        public void SecondStartWhileOneRunsOpensNothing()
+        {
+            Install.Reset();
+            Install.SignUp(CommandLinePassword());
+            Options.Default.START_TIME = DateTime.Now.AddDays(-1);
+            Options.Default.Threads = 1;
+            Options.Default.Save();
+            using (Ui ui = new Ui())
+            {
+                RunProgram();
+
+                Assert.Empty(ui.Notifications);
+            }
+
+            Assert.True(Options.Default.ShowRequest);
+            Assert.Equal(1, Options.Default.Threads);
         }
     }
 }

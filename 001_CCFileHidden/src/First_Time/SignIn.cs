@@ -14,7 +14,7 @@ namespace CC_File_Hidden.First_Time
         }
 
         string numbers = "1234567890";
-        string letters = "abcdefghijklmnopqrstuvwxyz";
+        string letters = "abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ";
 
         private void password_text_TextChanged(object sender, EventArgs e)
         {

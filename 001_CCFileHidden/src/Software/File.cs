@@ -119,7 +119,8 @@ namespace CC_File_Hidden.Software
             if (Type == FileType.FileTypes.Audio)
             {
                 // Checked on every tick. Until art is ready, the no-art image is loaded from disk
-                // each time, and for non-mp3 audio that never stops.
+                // each time, and for non-mp3 audio that never stops; the one it replaces is
+                // disposed.
                 if (album_art_completed)
                 {
                     this.BackColor = Color.Black;
@@ -127,7 +128,12 @@ namespace CC_File_Hidden.Software
                 }
                 else
                 {
+                    Image old_image = pictureBox2.Image;
                     pictureBox2.Image = Image.FromFile(music_no_album_art);
+                    if (old_image != null)
+                    {
+                        old_image.Dispose();
+                    }
                     this.BackColor = SystemColors.Control;
                 }
             }
@@ -321,12 +327,19 @@ namespace CC_File_Hidden.Software
                     // Art of 4096 bytes or less is skipped and the default image stays.
                     if ((ms != null) && (ms.Length > 4096))
                     {
-                        currentImage = Image.FromStream(ms);
-                        pictureBox2.SizeMode = PictureBoxSizeMode.StretchImage;
-                        // Stretched to 100 x 100 regardless of aspect ratio. Once
-                        // album_art_completed is set, the tick replaces this with the full-size
-                        // currentImage.
-                        pictureBox2.Image = currentImage.GetThumbnailImage(100, 100, null, IntPtr.Zero);
+                        // A copy, as an image read from a stream needs the stream, closed below.
+                        using (Image art = Image.FromStream(ms))
+                        {
+                            currentImage = new Bitmap(art);
+                        }
+                        // The picture box is set on the UI thread. Stretched to 100 x 100
+                        // regardless of aspect ratio. Once album_art_completed is set, the tick
+                        // replaces this with the full-size currentImage.
+                        Invoke((MethodInvoker)delegate
+                        {
+                            pictureBox2.SizeMode = PictureBoxSizeMode.StretchImage;
+                            pictureBox2.Image = currentImage.GetThumbnailImage(100, 100, null, IntPtr.Zero);
+                        });
                     }
                     ms.Close();
                     ms.Dispose();

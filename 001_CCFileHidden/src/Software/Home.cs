@@ -119,6 +119,17 @@ namespace CC_File_Hidden.Software
 
         #region Accessories
 
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            // Delete, Ctrl+C and Ctrl+A edit the search text while it has the focus, instead of
+            // running the menu items that have them as shortcuts.
+            if (textBox1.Focused && (keyData == Keys.Delete || keyData == (Keys.Control | Keys.C) || keyData == (Keys.Control | Keys.A)))
+            {
+                return false;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         /// <summary>
         /// Handles the Message received from hooking.
         /// </summary>
@@ -377,9 +388,9 @@ namespace CC_File_Hidden.Software
                         show = true;
                     }
 
-                    // A non-empty search sets show again from a case-insensitive substring test on
-                    // the file name.
-                    if (searchKeyword != "")
+                    // A non-empty search hides, among the files that the filter shows, those whose
+                    // name does not hold it (case-insensitive).
+                    if (show && searchKeyword != "")
                     {
                         if (newFileName.ToLower().Contains(searchKeyword.ToLower()))
                         {
@@ -690,6 +701,8 @@ namespace CC_File_Hidden.Software
 
             #region Night Mode
 
+            // The image of the last tick is disposed once replaced, so no tick keeps one.
+            Image old_night_mode_image = this.night_mode.BackgroundImage;
             try
             {
                 if (Settings.GetValue("NIGHT_MODE") == "TRUE")
@@ -728,6 +741,10 @@ namespace CC_File_Hidden.Software
             catch (Exception)
             {
                 this.night_mode.BackgroundImage = Image.FromFile(night_mode_on);
+            }
+            if (old_night_mode_image != null)
+            {
+                old_night_mode_image.Dispose();
             }
 
             #endregion
@@ -1605,7 +1622,7 @@ namespace CC_File_Hidden.Software
                 // rule as the path fields.
                 System.Diagnostics.Process.Start(Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + "CacheCleaner.exe");
             }
-            catch (DivideByZeroException)
+            catch (Exception)
             {
             }
             // Ends the message loop on the UI thread.
@@ -2206,6 +2223,8 @@ namespace CC_File_Hidden.Software
                     }
                     else
                     {
+                        // As for the hotkey's hide, so that the next press shows the window.
+                        hidden = true;
                         this.Hide();
                         // The budget is refilled after hiding, so the countdown starts fresh when
                         // the window is next visible.

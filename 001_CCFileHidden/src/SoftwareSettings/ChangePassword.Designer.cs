@@ -81,6 +81,7 @@ namespace CC_File_Hidden.SoftwareSettings
             }
             else
                 this.new_password_correct.Visible = false;
+            this.confirm_password_TextChanged(sender, e);
         }
 
         private void confirm_password_TextChanged(object sender, EventArgs e)

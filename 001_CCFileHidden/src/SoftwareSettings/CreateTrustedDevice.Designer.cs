@@ -49,7 +49,7 @@ namespace CC_File_Hidden.SoftwareSettings
                 if (drive.DriveType == DriveType.Removable)
                 {
                     ++num;
-                    if (drive.VolumeLabel.Trim() != "")
+                    if (drive.IsReady && drive.VolumeLabel.Trim() != "")
                         this.comboBox1.Items.Add((object)(drive.Name + " (" + drive.VolumeLabel + ")"));
                     else
                         this.comboBox1.Items.Add((object)drive.Name.ToString());
@@ -72,7 +72,8 @@ namespace CC_File_Hidden.SoftwareSettings
                     try
                     {
                         BELDAVEL.BELDAVEL.Encrypt(CC_File_Hidden.Settings.GetValue("PASSWORD"), drive.RootDirectory.ToString() + "temp.td");
-                        File.Encrypt(drive.RootDirectory.ToString() + "temp.td");
+                        try { File.Encrypt(drive.RootDirectory.ToString() + "temp.td"); }
+                        catch (NotSupportedException) { } // FAT32 and exFAT drives cannot encrypt files
                         int num = (int)MessageBox.Show(drive.Name + " has been declared as a Trusted Device. Keep it safe with you.", "CALMENO File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.Close();
                     }
