@@ -262,7 +262,7 @@ namespace CCFileHidden.Tests
                 foreach (Keys key in new[] { Keys.Delete, Keys.Control | Keys.C, Keys.Control | Keys.A })
                 {
                     Message message = Message.Create(search.Handle, 0x100, (IntPtr)(key & Keys.KeyCode), IntPtr.Zero);
-                    typeof(Control).GetMethod("ProcessCmdKey", Any).Invoke(search, new object[] { message, key });
+                    Ui.Call(search, "ProcessCmdKey", message, key);
                 }
                 Pump(200);
             }
