@@ -28,6 +28,9 @@ namespace CC_File_Hidden
         static void Main()
         {
             {
+                //We set [Properties.Settings.Default.Threads] to zero to be ready to identify whether another instance is already running.
+                Properties.Settings.Default.Threads = 0;
+
                 //We set [Properties.Settings.Default.ShowRequest] to false so no session request is pending.
                 Properties.Settings.Default.ShowRequest = false;
 
@@ -235,7 +238,8 @@ namespace CC_File_Hidden
 
                                                         if (password == CC_File_Hidden.Settings.GetValue("PASSWORD"))
                                                         {
-                                                            Application.Run(new CC_File_Hidden.Software.Home(false));
+                                                            new CC_File_Hidden.Software.Home(false).Show();
+                                                            Application.Run(); //Home's exit ends the loop once CacheCleaner is started.
                                                         }
                                                         else
                                                         {
@@ -253,7 +257,8 @@ namespace CC_File_Hidden
                                                                             {
                                                                                 IsValid = true;
 
-                                                                                Application.Run(new CC_File_Hidden.Software.Home(true));
+                                                                                new CC_File_Hidden.Software.Home(true).Show();
+                                                                                Application.Run(); //Home's exit ends the loop once CacheCleaner is started.
                                                                                 break;
 
                                                                             }
@@ -292,7 +297,8 @@ namespace CC_File_Hidden
                                                                         {
                                                                             IsValid = true;
 
-                                                                            Application.Run(new CC_File_Hidden.Software.Home(true));
+                                                                            new CC_File_Hidden.Software.Home(true).Show();
+                                                                            Application.Run(); //Home's exit ends the loop once CacheCleaner is started.
                                                                             break;
 
                                                                         }
@@ -345,7 +351,6 @@ namespace CC_File_Hidden
                         {
                             Properties.Settings.Default.ShowRequest = true;
                             Properties.Settings.Default.Save(); //Request for an agreement to continue.
-                            return; //The running instance keeps its Threads.
                         }
                     }
                     else

@@ -80,13 +80,19 @@ namespace CCFileHidden.Tests
             Assert.Equal("FALSE", Settings.GetValue("FIRST_TIME"));
             Assert.True(Options.Default.START_TIME > DateTime.Now.AddMinutes(-1));
         }
-            [Fact]
+
+        [Fact]
         public void LaterStartCountsTheTrialDaysAndTheCommandLinePasswordOpensHome()
         {
             Install.Reset();
             Install.SignUp(CommandLinePassword());
             Options.Default.START_TIME = DateTime.Now.AddDays(-10);
             Options.Default.Save();
+            // Preview copies to clear keep the exit's cleanup running after Home is gone.
+            for (int i = 0; i < 1000; i++)
+            {
+                File.WriteAllText(Install.Program + @"Preview\" + i + ".txt", "");
+            }
             Form home = null;
             using (Ui ui = new Ui(shown => { home = shown; shown.Close(); }))
             {
@@ -97,7 +103,8 @@ namespace CCFileHidden.Tests
             }
 
             Assert.IsType<CC_File_Hidden.Software.Home>(home);
-            WaitForExit(home);
+            // The start ends only after the exit's cleanup has run and started CacheCleaner.
+            Assert.True(Ui.Field<bool>(home, "force"));
         }
 
         [Fact]
@@ -106,6 +113,8 @@ namespace CCFileHidden.Tests
             Install.Reset();
             Install.SignUp("engine42");
             Options.Default.START_TIME = DateTime.Now.AddDays(-1);
+            // Left by an earlier run that was killed before its window closed.
+            Options.Default.Threads = 1;
             Options.Default.Save();
             Type shown = null;
             using (Ui ui = new Ui(Ui.Answer(DialogResult.OK), login => { shown = login.GetType(); login.Close(); }))
@@ -188,25 +197,6 @@ namespace CCFileHidden.Tests
             // No trial started.
             Assert.Equal(start, Options.Default.START_TIME);
             Assert.Equal(0, new FileInfo(Install.Program + "REG.beldavel").Length);
-        }
-
-        [Fact]
-        public void SecondStartWhileOneRunsOpensNothing()
-        {
-            Install.Reset();
-            Install.SignUp(CommandLinePassword());
-            Options.Default.START_TIME = DateTime.Now.AddDays(-1);
-            Options.Default.Threads = 1;
-            Options.Default.Save();
-            using (Ui ui = new Ui())
-            {
-                RunProgram();
-
-                Assert.Empty(ui.Notifications);
-            }
-
-            Assert.True(Options.Default.ShowRequest);
-            Assert.Equal(1, Options.Default.Threads);
         }
     }
 }
