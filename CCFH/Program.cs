@@ -93,10 +93,10 @@ namespace CCFH
                         {
                             if (line.Trim() != "")
                             {
-                                string value2 = line.Split(Convert.ToChar(";"))[1];
+                                string storedPath = line.Split(Convert.ToChar(";"))[1];
                                 try
                                 {
-                                    File.Delete(value2);
+                                    File.Delete(storedPath);
                                 }
                                 catch (Exception r)
                                 {

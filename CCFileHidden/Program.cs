@@ -159,11 +159,11 @@ namespace CC_File_Hidden
                             "Resources\\File Types\\",
                             "Resources\\Previewers\\",
                         };
-                        foreach (string directories in arr)
+                        foreach (string directory in arr)
                         {
-                            if (System.IO.Directory.Exists(Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + directories.ToString()) == false)
+                            if (System.IO.Directory.Exists(Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + directory.ToString()) == false)
                             {
-                                MessageBox.Show("\"" + directories.ToString() + "\" is missing. CC File Hidden cannot start without it. Please re-install CC File Hidden or contact your vendor for more information",
+                                MessageBox.Show("\"" + directory.ToString() + "\" is missing. CC File Hidden cannot start without it. Please re-install CC File Hidden or contact your vendor for more information",
                     "CC File Hidden",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);

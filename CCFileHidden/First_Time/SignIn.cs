@@ -57,17 +57,17 @@ namespace CC_File_Hidden.First_Time
                 foreach (char c in password_text.Text)
                 {
                     bool is_letter = false;
-                    bool is_number_num = false;
+                    bool is_digit = false;
 
                     foreach (var num in numbers)
                     {
-                        if (num == c) { is_number_num = true; break; }
+                        if (num == c) { is_digit = true; break; }
                     }
-                    foreach (var num in letters)
+                    foreach (var letter in letters)
                     {
-                        if (num == c) { is_letter = true; break; }
+                        if (letter == c) { is_letter = true; break; }
                     }
-                    if (is_letter == false && is_number_num == false) { is_special_char = true; break; }
+                    if (is_letter == false && is_digit == false) { is_special_char = true; break; }
                 }
 
                 if (is_number == false)

@@ -47,7 +47,7 @@ namespace CC_File_Hidden.ImportExport
                     }
                 }
 
-                zip.CreateEntryFromFile(Linking.LinkManger, "Linking.beldavel");
+                zip.CreateEntryFromFile(Linking.LinkManager, "Linking.beldavel");
             }
         }
 

@@ -26,7 +26,7 @@ namespace CC_File_Hidden.Software
 
             // Each record is "originalPath;storedPath". A stored file that cannot be deleted is
             // skipped, and its record goes with the others.
-            foreach (string line in System.IO.File.ReadAllLines(Linking.LinkManger))
+            foreach (string line in System.IO.File.ReadAllLines(Linking.LinkManager))
             {
                 if (line.Trim() != "")
                 {
@@ -42,7 +42,7 @@ namespace CC_File_Hidden.Software
 
             try
             {
-                System.IO.File.WriteAllText(Linking.LinkManger, "");
+                System.IO.File.WriteAllText(Linking.LinkManager, "");
             }
             catch (Exception)
             {

@@ -36,7 +36,7 @@ namespace CC_File_Hidden.Software
         public string pdf_image = Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + @"Resources\File Types\pdf_image.png";
         public string text_document = Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + @"Resources\File Types\text_document_image.png";
         public string access_file = Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + @"Resources\File Types\access_file.png";
-        public string powerpoint_iage = Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + @"Resources\File Types\powerpoint_image.png";
+        public string powerpoint_image = Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + @"Resources\File Types\powerpoint_image.png";
         public string excel_image = Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + @"Resources\File Types\excel_image.png";
         public string word_image = Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + @"Resources\File Types\word_image.png";
         /// <summary>
@@ -214,7 +214,7 @@ namespace CC_File_Hidden.Software
                         break;
                     case FileType.FileTypes.MicrosoftOfficePowerpoint:
                         this.BackColor = SystemColors.Control;
-                        pictureBox2.Image = Image.FromFile(powerpoint_iage);
+                        pictureBox2.Image = Image.FromFile(powerpoint_image);
                         break;
                     case FileType.FileTypes.MicrosoftOfficeExcel:
                         this.BackColor = SystemColors.Control;
@@ -261,7 +261,7 @@ namespace CC_File_Hidden.Software
                         break;
                     case FileType.FileTypes.MicrosoftOfficePowerpoint:
                         this.BackColor = SystemColors.Control;
-                        pictureBox2.Image = Image.FromFile(powerpoint_iage);
+                        pictureBox2.Image = Image.FromFile(powerpoint_image);
                         break;
                     case FileType.FileTypes.MicrosoftOfficeWord:
                         this.BackColor = SystemColors.Control;

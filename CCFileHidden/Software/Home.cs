@@ -29,7 +29,7 @@ namespace CC_File_Hidden.Software
         // DLL Importation
         [DllImport("user32.dll")]
         public static extern bool RegisterHotKey(IntPtr hWnd, int id,
-            int fsModifiers, int vld);
+            int fsModifiers, int vk);
         [DllImport("user32.dll")]
         public static extern bool UnregisterHotKey(IntPtr hWnd, int id);
 
@@ -101,7 +101,7 @@ namespace CC_File_Hidden.Software
         private bool selectedall;
         public bool details_visible = false;
         public bool store_visible;
-        private bool change_passsword_visible;
+        private bool change_password_visible;
         private bool recover_visible;
         private bool import_export_visible;
         private bool about_visible;
@@ -155,7 +155,7 @@ namespace CC_File_Hidden.Software
                             store.ShowDialog();
                         }
 
-                        if (change_passsword_visible)
+                        if (change_password_visible)
                         {
                             cp.ShowDialog();
                         }
@@ -239,7 +239,7 @@ namespace CC_File_Hidden.Software
                     string filepath = link.Split(';')[0];
                     // The tile's Path is the stored copy's path. Unhide, DeleteFile and the status
                     // bar all find records by this second field.
-                    string extender = link.Split(';')[1];
+                    string storedPath = link.Split(';')[1];
 
                     // Getting split file path using '\\' or '/'
                     string[] tree = filepath.Split('\\', '/');
@@ -255,17 +255,17 @@ namespace CC_File_Hidden.Software
                     // Add item to auto complete
                     this.textBox1.AutoCompleteCustomSource.Add(newFileName);
 
-                    string[] fileit = newFileName.ToLower().Split('.');
+                    string[] nameParts = newFileName.ToLower().Split('.');
                     // The extension is the text after the last dot, lowercased, so
                     // "Holiday.Photo.JPG" gives "jpg". A name with no dot yields the whole name,
                     // which lands in the default Other case.
-                    string fileextender = fileit[newFileName.Split('.').Length - 1];
+                    string extension = nameParts[newFileName.Split('.').Length - 1];
 
                     // Set File Path
-                    file.Path = extender;
+                    file.Path = storedPath;
 
                     //now set filetype
-                    switch ("." + fileextender)
+                    switch ("." + extension)
                     {
                         case ".png":
                             file.Type = FileType.FileTypes.Picture;
@@ -377,7 +377,7 @@ namespace CC_File_Hidden.Software
                     {
                         foreach (string filter in FILTER.Split(';'))
                         {
-                            if (filter == "." + fileextender)
+                            if (filter == "." + extension)
                             {
                                 show = true;
                             }
@@ -660,7 +660,7 @@ namespace CC_File_Hidden.Software
                     this.store.ShowDialog();
                 }
 
-                if (this.change_passsword_visible)
+                if (this.change_password_visible)
                 {
                     this.cp.ShowDialog();
                 }
@@ -1077,11 +1077,11 @@ namespace CC_File_Hidden.Software
                 if (link.Trim() != "")
                 {
                     string filepath = link.Split(';')[0];
-                    string extender = link.Split(';')[1];
+                    string storedPath = link.Split(';')[1];
 
                     // newFile is a stored path. Records match on their second field, with trailing
                     // whitespace ignored.
-                    if (extender.TrimEnd() == newFile.TrimEnd())
+                    if (storedPath.TrimEnd() == newFile.TrimEnd())
                     {
                         string path = "";
                         int count = 0;
@@ -1107,7 +1107,7 @@ namespace CC_File_Hidden.Software
                             {
                                 Directory.CreateDirectory(path);
 
-                                System.IO.File.Move(extender, filepath);
+                                System.IO.File.Move(storedPath, filepath);
 
                                 foundLink = true;
 
@@ -1124,7 +1124,7 @@ namespace CC_File_Hidden.Software
                             }
                             else
                             {
-                                System.IO.File.Move(extender, filepath);
+                                System.IO.File.Move(storedPath, filepath);
 
                                 foundLink = true;
 
@@ -1175,13 +1175,13 @@ namespace CC_File_Hidden.Software
                 {
                     // Get File Path after splitting by ";"
                     string filepath = link.Split(';')[0];
-                    string extender = link.Split(';')[1];
+                    string storedPath = link.Split(';')[1];
 
                     // The stored file is deleted before the link file is written. If File.Delete
                     // throws, both the file and its record stay, and the caller reports the
                     // failure. File.Delete on a path that no longer exists does not throw, so a
                     // stale record is still dropped.
-                    if (extender == newFile)
+                    if (storedPath == newFile)
                     {
                         System.IO.File.Delete(newFile);
                     }
@@ -1876,9 +1876,9 @@ namespace CC_File_Hidden.Software
 
         private void menuItem18_Click(object sender, EventArgs e)
         {
-            change_passsword_visible = true;
+            change_password_visible = true;
             cp.ShowDialog();
-            change_passsword_visible = false;
+            change_password_visible = false;
         }
 
         private void menuItem19_Click(object sender, EventArgs e)
@@ -1917,9 +1917,9 @@ namespace CC_File_Hidden.Software
                     // OpenFileToHide, so the link list is written by one thread at a time.
                     string values = "";
 
-                    foreach (string folder in Directory.GetFiles(open.SelectedPath))
+                    foreach (string filepath in Directory.GetFiles(open.SelectedPath))
                     {
-                        values += folder + ";";
+                        values += filepath + ";";
                     }
 
                     BackgroundWorker worker = new BackgroundWorker();

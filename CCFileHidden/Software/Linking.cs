@@ -12,7 +12,7 @@ namespace CC_File_Hidden.Software
         /// <summary>
         /// This is the "Link Manager" of CCFH
         /// </summary>
-        public static string LinkManger = Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + "Selrator\\CC File Hidden\\Linking.beldavel";
+        public static string LinkManager = Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + "Selrator\\CC File Hidden\\Linking.beldavel";
         /// <summary>
         /// This Method Returns the String in the Link Manager of CCFH
         /// </summary>
@@ -21,7 +21,7 @@ namespace CC_File_Hidden.Software
             try {
                 // Any read failure, including a missing link file, reaches callers as an empty
                 // list of links.
-                string links = System.IO.File.ReadAllText(LinkManger);
+                string links = System.IO.File.ReadAllText(LinkManager);
                 return links;
             } catch (Exception) {
                 return "";
@@ -34,11 +34,11 @@ namespace CC_File_Hidden.Software
         /// <param name="newPath"></param>
         public static void LinkFile(string oldPath, string newPath) {
             try {
-                string LinkManger_Database = System.IO.File.ReadAllText(LinkManger);
+                string LinkManager_Database = System.IO.File.ReadAllText(LinkManager);
                 // Each link is one line "oldPath;newPath". The leading newline leaves a blank
                 // first line, which readers skip.
-                string NewData = LinkManger_Database + "\n" + oldPath + ";" + newPath;
-                System.IO.File.WriteAllText(LinkManger, NewData);
+                string NewData = LinkManager_Database + "\n" + oldPath + ";" + newPath;
+                System.IO.File.WriteAllText(LinkManager, NewData);
             } catch (Exception) {
                 MessageBox.Show("Error Linking the file specified by the user. Trying to recover the file.", "CC File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // The hidden copy is moved back only when nothing occupies the original path.

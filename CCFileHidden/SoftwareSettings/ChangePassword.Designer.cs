@@ -70,11 +70,11 @@ namespace CC_File_Hidden.SoftwareSettings
             if (this.new_password.Text.Length > 4)
             {
                 this.new_password_correct.Visible = false;
-                foreach (char ch1 in this.new_password.Text)
+                foreach (char c in this.new_password.Text)
                 {
-                    foreach (char ch2 in this.numbers)
+                    foreach (char digit in this.numbers)
                     {
-                        if ((int)ch1 == (int)ch2)
+                        if ((int)c == (int)digit)
                             this.new_password_correct.Visible = true;
                     }
                 }

@@ -43,19 +43,19 @@ namespace CC_File_Hidden.SoftwareSettings
             catch (Exception ex)
             {
             }
-            int num = 0;
+            int removable_count = 0;
             foreach (DriveInfo drive in DriveInfo.GetDrives())
             {
                 if (drive.DriveType == DriveType.Removable)
                 {
-                    ++num;
+                    ++removable_count;
                     if (drive.IsReady && drive.VolumeLabel.Trim() != "")
                         this.comboBox1.Items.Add((object)(drive.Name + " (" + drive.VolumeLabel + ")"));
                     else
                         this.comboBox1.Items.Add((object)drive.Name.ToString());
                 }
             }
-            if (num != 0)
+            if (removable_count != 0)
                 return;
             int num1 = (int)MessageBox.Show("No Removable Drive found. Please enter the device that you're going to trust!", "CALMENO File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             this.Close();
