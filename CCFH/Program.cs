@@ -6,7 +6,7 @@ namespace CCFH
 {
     class Program
     {
-        static string PreviewPath = Application.ExecutablePath.ToLower().Replace("ccfh.exe", "") + @"Selrator\CC File Hidden\Preview" + @"\";
+        static string PreviewPath = Application.ExecutablePath.ToLower().Replace("ccfh.exe", "") + @"Selrator\CC File Hidden\Preview\";
         static string Linker = Application.ExecutablePath.ToLower().Replace("ccfh.exe", "") + @"Selrator\CC File Hidden\Linking.beldavel";
         static void Main(string[] args)
         {
@@ -93,7 +93,7 @@ namespace CCFH
                         {
                             if (line.Trim() != "")
                             {
-                                string storedPath = line.Split(Convert.ToChar(";"))[1];
+                                string storedPath = line.Split(';')[1];
                                 try
                                 {
                                     File.Delete(storedPath);

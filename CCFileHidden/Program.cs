@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using CC_File_Hidden;
 
 namespace CC_File_Hidden
 {
@@ -57,11 +56,11 @@ namespace CC_File_Hidden
 
                         foreach (string cur in arr)
                         {
-                            string FILE_PATH = Application.StartupPath.ToString() + @"\" + cur;
+                            string FILE_PATH = Application.StartupPath + @"\" + cur;
 
                             if (System.IO.File.Exists(FILE_PATH) == false)
                             {
-                                MessageBox.Show("\"" + cur.ToString() + "\" is missing from your computer. Please re-install CC File Hidden or contact your vendor for more information",
+                                MessageBox.Show("\"" + cur + "\" is missing from your computer. Please re-install CC File Hidden or contact your vendor for more information",
                     "CC File Hidden",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
@@ -137,9 +136,9 @@ namespace CC_File_Hidden
 
                         foreach (string cur in arr)
                         {
-                            if (System.IO.File.Exists(Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + cur.ToString()) == false)
+                            if (System.IO.File.Exists(Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + cur) == false)
                             {
-                                MessageBox.Show("\"" + cur.ToString() + "\" is missing. CC File Hidden cannot start without it. Please re-install CC File Hidden or contact your vendor for more information",
+                                MessageBox.Show("\"" + cur + "\" is missing. CC File Hidden cannot start without it. Please re-install CC File Hidden or contact your vendor for more information",
                     "CC File Hidden",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
@@ -161,9 +160,9 @@ namespace CC_File_Hidden
                         };
                         foreach (string directory in arr)
                         {
-                            if (System.IO.Directory.Exists(Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + directory.ToString()) == false)
+                            if (System.IO.Directory.Exists(Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + directory) == false)
                             {
-                                MessageBox.Show("\"" + directory.ToString() + "\" is missing. CC File Hidden cannot start without it. Please re-install CC File Hidden or contact your vendor for more information",
+                                MessageBox.Show("\"" + directory + "\" is missing. CC File Hidden cannot start without it. Please re-install CC File Hidden or contact your vendor for more information",
                     "CC File Hidden",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);

@@ -403,7 +403,7 @@ namespace CC_File_Hidden.Software
                                 // 636000000000000000 becomes PreviewPath +
                                 // "636000000000000000.jpg". A name with no dot keeps the whole
                                 // name as its extension, so "readme" becomes "<ticks>.readme".
-                                string tempPath = this.PreviewPath + tick.ToString() + "." + this.FileName.ToString().Split('.')[this.FileName.ToString().Split('.').Length - 1];
+                                string tempPath = this.PreviewPath + tick.ToString() + "." + this.FileName.Split('.')[this.FileName.Split('.').Length - 1];
                                 // Without the overwrite flag, Copy throws if the target exists.
                                 // The tick-based name keeps each open distinct, and any failure is
                                 // swallowed by the catch below.
@@ -426,7 +426,7 @@ namespace CC_File_Hidden.Software
                                 OpeningFile = false;
 
                                 long tick = DateTime.Now.Ticks;
-                                string tempPath = this.PreviewPath + tick.ToString() + "." + this.FileName.ToString().Split('.')[this.FileName.ToString().Split('.').Length - 1];
+                                string tempPath = this.PreviewPath + tick.ToString() + "." + this.FileName.Split('.')[this.FileName.Split('.').Length - 1];
                                 System.IO.File.Copy(this.Path, tempPath);
 
                                 System.Diagnostics.Process.Start(tempPath);
@@ -444,7 +444,7 @@ namespace CC_File_Hidden.Software
                                 OpeningFile = false;
 
                                 long tick = DateTime.Now.Ticks;
-                                string tempPath = this.PreviewPath + tick.ToString() + "." + this.FileName.ToString().Split('.')[this.FileName.ToString().Split('.').Length - 1];
+                                string tempPath = this.PreviewPath + tick.ToString() + "." + this.FileName.Split('.')[this.FileName.Split('.').Length - 1];
                                 System.IO.File.Copy(this.Path, tempPath);
 
                                 System.Diagnostics.Process.Start(tempPath);
@@ -460,7 +460,7 @@ namespace CC_File_Hidden.Software
                             OpeningFile = false;
 
                             long tick = DateTime.Now.Ticks;
-                            string tempPath = this.PreviewPath + tick.ToString() + "." + this.FileName.ToString().Split('.')[this.FileName.ToString().Split('.').Length - 1];
+                            string tempPath = this.PreviewPath + tick.ToString() + "." + this.FileName.Split('.')[this.FileName.Split('.').Length - 1];
                             System.IO.File.Copy(this.Path, tempPath);
 
                             System.Diagnostics.Process.Start(tempPath);
@@ -474,7 +474,7 @@ namespace CC_File_Hidden.Software
                         {
                             OpeningFile = false;
                             long tick = DateTime.Now.Ticks;
-                            string tempPath = this.PreviewPath + tick.ToString() + "." + this.FileName.ToString().Split('.')[this.FileName.ToString().Split('.').Length - 1];
+                            string tempPath = this.PreviewPath + tick.ToString() + "." + this.FileName.Split('.')[this.FileName.Split('.').Length - 1];
                             System.IO.File.Copy(this.Path, tempPath);
 
                             System.Diagnostics.Process.Start(tempPath);
@@ -489,7 +489,7 @@ namespace CC_File_Hidden.Software
             {
                 // Each case swallows its own exceptions silently. Only a NullReferenceException
                 // raised outside those inner blocks reaches this message.
-                MessageBox.Show("Could not open the file \"" + label1.Text.ToString() + "\"", "CC File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show("Could not open the file \"" + label1.Text + "\"", "CC File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
         

@@ -960,7 +960,7 @@ namespace CC_File_Hidden.Software
                     BackgroundWorker worker = new BackgroundWorker();
                     worker.DoWork += new DoWorkEventHandler(Bw_DoWork);
                     worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(Bw_RunWorkerCompleted);
-                    worker.RunWorkerAsync((object)values);
+                    worker.RunWorkerAsync(values);
                 }
                 catch (Exception)
                 {
@@ -999,9 +999,9 @@ namespace CC_File_Hidden.Software
                 if (newFile.Trim() != "")
                 {
                     // A failed file is reported and the loop moves on to the rest.
-                    if (!FileManager.HideFile(newFile.ToString()))
+                    if (!FileManager.HideFile(newFile))
                     {
-                        MessageBox.Show("Could not hide file, \"" + newFile.ToString() + "\".", "CC File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("Could not hide file, \"" + newFile + "\".", "CC File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
@@ -1102,7 +1102,7 @@ namespace CC_File_Hidden.Software
                         // keeps the record.
                         if (!Directory.Exists(path))
                         {
-                            if (MessageBox.Show("The directory \"" + path.ToString() + "\" does not exist. Do you want to create it and Unhide the file?",
+                            if (MessageBox.Show("The directory \"" + path + "\" does not exist. Do you want to create it and Unhide the file?",
                                 "CC File Hidden", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
                                 Directory.CreateDirectory(path);
@@ -1147,7 +1147,7 @@ namespace CC_File_Hidden.Software
                     {
                         if (link.Split(';')[1] != newFile)
                         {
-                            data += link.ToString() + "\n";
+                            data += link + "\n";
                         }
                     }
                 }
@@ -1173,8 +1173,6 @@ namespace CC_File_Hidden.Software
             {
                 if (link.Trim() != "")
                 {
-                    // Get File Path after splitting by ";"
-                    string filepath = link.Split(';')[0];
                     string storedPath = link.Split(';')[1];
 
                     // The stored file is deleted before the link file is written. If File.Delete
@@ -1187,7 +1185,7 @@ namespace CC_File_Hidden.Software
                     }
                     else
                     {
-                        newData += link.ToString() + "\n";
+                        newData += link + "\n";
                     }
                 }
             }
@@ -1239,7 +1237,7 @@ namespace CC_File_Hidden.Software
                     BackgroundWorker worker = new BackgroundWorker();
                     worker.DoWork += new DoWorkEventHandler(Bw_DoWork1);
                     worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(Bw_RunWorkerCompleted1);
-                    worker.RunWorkerAsync((object)values);
+                    worker.RunWorkerAsync(values);
                 }
             }
             else
@@ -1352,7 +1350,7 @@ namespace CC_File_Hidden.Software
                     BackgroundWorker worker = new BackgroundWorker();
                     worker.DoWork += new DoWorkEventHandler(Bw_DoWork2);
                     worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(Bw_RunWorkerCompleted2);
-                    worker.RunWorkerAsync((object)values);
+                    worker.RunWorkerAsync(values);
                 }
             }
             else
@@ -1399,7 +1397,7 @@ namespace CC_File_Hidden.Software
                 }
                 catch (Exception)
                 {
-                    MessageBox.Show("Could not delete file \"" + filepath.ToString() + "\".", "CC File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("Could not delete file \"" + filepath + "\".", "CC File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -1805,7 +1803,7 @@ namespace CC_File_Hidden.Software
                 {
                     if ((bool)c.GetType().GetProperty("Selected").GetValue(c))
                     {
-                        names += (string)c.GetType().GetProperty("FileName").GetValue(c).ToString() + ';';
+                        names += c.GetType().GetProperty("FileName").GetValue(c).ToString() + ';';
                         paths += c.GetType().GetProperty("Path").GetValue(c).ToString() + ';';
                     }
                 }
@@ -1925,7 +1923,7 @@ namespace CC_File_Hidden.Software
                     BackgroundWorker worker = new BackgroundWorker();
                     worker.DoWork += new DoWorkEventHandler(Bw_DoWork);
                     worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(Bw_RunWorkerCompleted);
-                    worker.RunWorkerAsync((object)values);
+                    worker.RunWorkerAsync(values);
                 }
                 catch (Exception)
                 {

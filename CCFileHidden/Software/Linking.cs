@@ -21,8 +21,7 @@ namespace CC_File_Hidden.Software
             try {
                 // Any read failure, including a missing link file, reaches callers as an empty
                 // list of links.
-                string links = System.IO.File.ReadAllText(LinkManager);
-                return links;
+                return System.IO.File.ReadAllText(LinkManager);
             } catch (Exception) {
                 return "";
             }

@@ -46,8 +46,7 @@ namespace CC_File_Hidden.Software
                 int tc = 0;
                 foreach (string f in Directory.GetFiles(ReportPath))
                 {
-                    long r = long.Parse(Path.GetFileNameWithoutExtension(f));
-                    reports[tc] = r;
+                    reports[tc] = long.Parse(Path.GetFileNameWithoutExtension(f));
                     tc++;
                 }
                 return reports;

@@ -7,7 +7,7 @@ namespace CC_File_Hidden.SoftwareSettings
 {
     public class ChangePassword : Form
     {
-        private IContainer components = (IContainer)null;
+        private IContainer components = null;
         private Label label1;
         private Label label2;
         private TextBox current_password;
@@ -37,8 +37,8 @@ namespace CC_File_Hidden.SoftwareSettings
                     {
                         foreach (Control control in this.Controls)
                         {
-                            control.GetType().GetProperty("ForeColor").SetValue((object)control, (object)Color.White);
-                            control.GetType().GetProperty("BackColor").SetValue((object)control, (object)Color.Gray);
+                            control.GetType().GetProperty("ForeColor").SetValue(control, Color.White);
+                            control.GetType().GetProperty("BackColor").SetValue(control, Color.Gray);
                         }
                     }
                     catch (Exception ex)
@@ -74,7 +74,7 @@ namespace CC_File_Hidden.SoftwareSettings
                 {
                     foreach (char digit in this.numbers)
                     {
-                        if ((int)c == (int)digit)
+                        if (c == digit)
                             this.new_password_correct.Visible = true;
                     }
                 }
@@ -100,7 +100,7 @@ namespace CC_File_Hidden.SoftwareSettings
                 return;
             CC_File_Hidden.Settings.SetValue("PASSWORD", this.new_password.Text);
             this.Close();
-            int num = (int)MessageBox.Show("Password successfully changed!", "CALMENO File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show("Password successfully changed!", "CALMENO File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         private void current_password_DoubleClick(object sender, EventArgs e)
@@ -240,17 +240,17 @@ namespace CC_File_Hidden.SoftwareSettings
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.White;
             this.ClientSize = new Size(333, 288);
-            this.Controls.Add((Control)this.confirm_password_correct);
-            this.Controls.Add((Control)this.new_password_correct);
-            this.Controls.Add((Control)this.current_password_correct);
-            this.Controls.Add((Control)this.change_password_button);
-            this.Controls.Add((Control)this.confirm_password);
-            this.Controls.Add((Control)this.label4);
-            this.Controls.Add((Control)this.new_password);
-            this.Controls.Add((Control)this.label3);
-            this.Controls.Add((Control)this.current_password);
-            this.Controls.Add((Control)this.label2);
-            this.Controls.Add((Control)this.label1);
+            this.Controls.Add(this.confirm_password_correct);
+            this.Controls.Add(this.new_password_correct);
+            this.Controls.Add(this.current_password_correct);
+            this.Controls.Add(this.change_password_button);
+            this.Controls.Add(this.confirm_password);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.new_password);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.current_password);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.label1);
             this.Font = new Font("Segoe UI Semilight", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.Icon = (Icon)resources.GetObject("$this.Icon");
             this.MaximizeBox = false;

@@ -8,7 +8,7 @@ namespace CC_File_Hidden.SoftwareSettings
 {
     public class CreateTrustedDevice : Form
     {
-        private IContainer components = (IContainer)null;
+        private IContainer components = null;
         private Label label9;
         private Label label1;
         private ComboBox comboBox1;
@@ -31,8 +31,8 @@ namespace CC_File_Hidden.SoftwareSettings
                     {
                         foreach (Control control in this.Controls)
                         {
-                            control.GetType().GetProperty("ForeColor").SetValue((object)control, (object)Color.White);
-                            control.GetType().GetProperty("BackColor").SetValue((object)control, (object)Color.Gray);
+                            control.GetType().GetProperty("ForeColor").SetValue(control, Color.White);
+                            control.GetType().GetProperty("BackColor").SetValue(control, Color.Gray);
                         }
                     }
                     catch (Exception ex)
@@ -50,14 +50,14 @@ namespace CC_File_Hidden.SoftwareSettings
                 {
                     ++removable_count;
                     if (drive.IsReady && drive.VolumeLabel.Trim() != "")
-                        this.comboBox1.Items.Add((object)(drive.Name + " (" + drive.VolumeLabel + ")"));
+                        this.comboBox1.Items.Add(drive.Name + " (" + drive.VolumeLabel + ")");
                     else
-                        this.comboBox1.Items.Add((object)drive.Name.ToString());
+                        this.comboBox1.Items.Add(drive.Name);
                 }
             }
             if (removable_count != 0)
                 return;
-            int num1 = (int)MessageBox.Show("No Removable Drive found. Please enter the device that you're going to trust!", "CALMENO File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("No Removable Drive found. Please enter the device that you're going to trust!", "CALMENO File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             this.Close();
         }
 
@@ -67,19 +67,19 @@ namespace CC_File_Hidden.SoftwareSettings
                 return;
             foreach (DriveInfo drive in DriveInfo.GetDrives())
             {
-                if (this.comboBox1.Items[this.comboBox1.SelectedIndex].ToString().Split('(')[0].TrimEnd(new char[0]) == drive.Name)
+                if (this.comboBox1.Items[this.comboBox1.SelectedIndex].ToString().Split('(')[0].TrimEnd() == drive.Name)
                 {
                     try
                     {
                         BELDAVEL.BELDAVEL.Encrypt(CC_File_Hidden.Settings.GetValue("PASSWORD"), drive.RootDirectory.ToString() + "temp.td");
                         try { File.Encrypt(drive.RootDirectory.ToString() + "temp.td"); }
                         catch (NotSupportedException) { } // FAT32 and exFAT drives cannot encrypt files
-                        int num = (int)MessageBox.Show(drive.Name + " has been declared as a Trusted Device. Keep it safe with you.", "CALMENO File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show(drive.Name + " has been declared as a Trusted Device. Keep it safe with you.", "CALMENO File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.Close();
                     }
                     catch (Exception ex)
                     {
-                        int num = (int)MessageBox.Show("Could not make the drive a Trusted Device. Please make sure that your drive is Writable", "CALMENO File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("Could not make the drive a Trusted Device. Please make sure that your drive is Writable", "CALMENO File Hidden", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         this.Close();
                     }
                 }
@@ -156,17 +156,17 @@ namespace CC_File_Hidden.SoftwareSettings
             this.next_button.Text = "Next";
             this.next_button.UseVisualStyleBackColor = false;
             this.next_button.Click += new EventHandler(this.next_button_Click);
-            this.AcceptButton = (IButtonControl)this.next_button;
+            this.AcceptButton = this.next_button;
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.White;
-            this.CancelButton = (IButtonControl)this.cancel_button;
+            this.CancelButton = this.cancel_button;
             this.ClientSize = new Size(308, 218);
-            this.Controls.Add((Control)this.cancel_button);
-            this.Controls.Add((Control)this.next_button);
-            this.Controls.Add((Control)this.comboBox1);
-            this.Controls.Add((Control)this.label1);
-            this.Controls.Add((Control)this.label9);
+            this.Controls.Add(this.cancel_button);
+            this.Controls.Add(this.next_button);
+            this.Controls.Add(this.comboBox1);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.label9);
             this.Font = new Font("Segoe UI Semilight", 8.25f);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.Icon = (Icon)resources.GetObject("$this.Icon");
