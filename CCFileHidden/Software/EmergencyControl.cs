@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace CC_File_Hidden.Software
 {
     /// <summary>
-    /// Deletes every hidden file and empties the link list, as CCFH's Delall does.
+    /// Deletes every hidden file and empties the link list.
     /// </summary>
     public partial class EmergencyControl : Form
     {

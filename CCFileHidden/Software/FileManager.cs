@@ -9,7 +9,7 @@ namespace CC_File_Hidden.Software
     /// </summary>
 	public static class FileManager {
         /// <summary>
-        /// This is the path where you CCFH puts the hidden files
+        /// This is the path where CCFH puts the hidden files
         /// </summary>
         public static string HidingPath = Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + "Selrator\\Data\\";
         /// <summary>

@@ -9,7 +9,7 @@ namespace CC_File_Hidden.Software
 {
     public static class Report
     {
-        #region Promadufues
+        #region Public Methods
         public static bool Write(string passwordsEntered)
         {
             bool report = false;
@@ -33,7 +33,7 @@ namespace CC_File_Hidden.Software
         }
         #endregion
 
-        #region Private Mandufues
+        #region Private Members
         internal static string ReportPath = Application.ExecutablePath.ToLower().Replace("cc file hidden.exe", "") + "Selrator\\CC File Hidden\\Reports\\";
 
         internal static long[] ReadAll()
